@@ -130,6 +130,13 @@ namespace ManagePratica
         {
             Cursor = Cursors.WaitCursor;
 
+            // The result of an earlier run is removed, so the fallback below can tell that this
+            // run wrote nothing.
+            if (File.Exists(psFileOutput))
+            {
+                File.Delete(psFileOutput);
+            }
+
             string[] args = Environment.GetCommandLineArgs();
 
             // Expects one argument of the form "dati=<folder>|<presentation

@@ -405,4 +405,84 @@ namespace ManagePratica.CUBilTest {
             this.PraticaResponse = PraticaResponse;
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4084.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://webtelemaco.infocamere.it/wscu/service/", IncludeInSchema=false)]
+    public enum ItemChoiceType {
+        
+        /// <remarks/>
+        cookieUserPwd,
+        
+        /// <remarks/>
+        cookieSSL3,
+        
+        /// <remarks/>
+        cookieToken,
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://webtelemaco.infocamere.it/wscu/service/", ConfigurationName="CUBilTest.ComunicazionePraticheRIPortType")]
+    public interface ComunicazionePraticheRIPortType {
+        
+        [System.ServiceModel.OperationContractAttribute(Action="controllaPratica", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        outputControllaPratica controllaPratica(inputControllaPratica request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="inviaPratica", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        outputInviaPratica inviaPratica(inputInviaPratica request);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="getEsito", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        outputGetEsito getEsito(inputGetEsito request);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class ComunicazionePraticheRIPortTypeClient : System.ServiceModel.ClientBase<ComunicazionePraticheRIPortType>, ComunicazionePraticheRIPortType {
+        
+        public ComunicazionePraticheRIPortTypeClient() {
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        outputControllaPratica ComunicazionePraticheRIPortType.controllaPratica(inputControllaPratica request) {
+            return base.Channel.controllaPratica(request);
+        }
+        
+        public string controllaPratica(CookieType Cookie, PraticaRequestType ControllaPraticaRequest) {
+            inputControllaPratica inValue = new inputControllaPratica();
+            inValue.Cookie = Cookie;
+            inValue.ControllaPraticaRequest = ControllaPraticaRequest;
+            outputControllaPratica retVal = ((ComunicazionePraticheRIPortType)(this)).controllaPratica(inValue);
+            return retVal.PraticaID;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        outputInviaPratica ComunicazionePraticheRIPortType.inviaPratica(inputInviaPratica request) {
+            return base.Channel.inviaPratica(request);
+        }
+        
+        public string inviaPratica(CookieType Cookie, PraticaRequestType PraticaRequest) {
+            inputInviaPratica inValue = new inputInviaPratica();
+            inValue.Cookie = Cookie;
+            inValue.PraticaRequest = PraticaRequest;
+            outputInviaPratica retVal = ((ComunicazionePraticheRIPortType)(this)).inviaPratica(inValue);
+            return retVal.PraticaID;
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        outputGetEsito ComunicazionePraticheRIPortType.getEsito(inputGetEsito request) {
+            return base.Channel.getEsito(request);
+        }
+        
+        public PraticaResponseType getEsito(CookieType Cookie, string PraticaID) {
+            inputGetEsito inValue = new inputGetEsito();
+            inValue.Cookie = Cookie;
+            inValue.PraticaID = PraticaID;
+            outputGetEsito retVal = ((ComunicazionePraticheRIPortType)(this)).getEsito(inValue);
+            return retVal.PraticaResponse;
+        }
+    }
 }
