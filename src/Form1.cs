@@ -46,9 +46,10 @@ namespace ManagePratica
             psi.FileName = sPathDirZip;
 
             // percorso zip
+            psFileZip = psFileZip.TrimEnd('\\');
             int pos = psFileZip.LastIndexOf(@"\");
             // Takes the last path segment of the source folder, so "C:\a\PRAT1" gives the folder
-            // "PRAT1" and the file "PRAT1.zip". A trailing backslash gives an empty name.
+            // "PRAT1" and the file "PRAT1.zip"; a trailing backslash is dropped first.
             string sFileZip = psFileZip.Substring(pos + 1) + ".zip";
             sDir = psFileZip.Substring(pos + 1);
 
@@ -94,9 +95,8 @@ namespace ManagePratica
                 WriteFileOutput("KO|Errore nella generazione dello zip: " + e.Message);
                 Cursor = Cursors.Default;
 
-                // Application.Exit does not stop this method's caller. The Call method goes on to
-                // read the zip and can throw.
-                Application.Exit();
+                // Ends the process here, so the Call method does not go on to read the missing zip.
+                Environment.Exit(0);
             }
         }
 
@@ -225,9 +225,9 @@ namespace ManagePratica
 
             SHA1 sha = SHA1.Create();
 
-            // The stream is never closed. The file stays open until the process exits.
             FileStream f = File.OpenRead(psFileZip);
             byte[] hash = sha.ComputeHash(f);
+            f.Close();
 
             // The signature is the decimal value of each of the 20 SHA-1 bytes, separated by
             // single spaces, not hex. For example, bytes 0A FF 03 give "10 255 3". The Trim
@@ -288,6 +288,7 @@ namespace ManagePratica
 
             FileStream f = File.OpenRead(psFileZip);
             byte[] hash = sha.ComputeHash(f);
+            f.Close();
 
             string sShaCheck = "";
             for (int i = 0; i < hash.Length; i++)
@@ -370,6 +371,7 @@ namespace ManagePratica
 
             FileStream f = File.OpenRead(psFileZip);
             byte[] hash = sha.ComputeHash(f);
+            f.Close();
 
             string sShaCheck = "";
             for (int i = 0; i < hash.Length; i++)
@@ -423,6 +425,7 @@ namespace ManagePratica
 
             FileStream f = File.OpenRead(psFileZip);
             byte[] hash = sha.ComputeHash(f);
+            f.Close();
 
             string sShaCheck = "";
             for (int i = 0; i < hash.Length; i++)

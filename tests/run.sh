@@ -59,6 +59,8 @@ check "the outcome of an unknown ID gives the service's error" \
     'KO|pratica TEST00000099 non trovata' "$(run "$practice|TEST00000099|EC|T")"
 check "an ID of the test service is unknown to production" \
     'KO|pratica TEST00000001 non trovata' "$(run "$practice|TEST00000001|EI|P")"
+check "C, test service: a folder that ends with a backslash is zipped, not the exe's folder" \
+    'OK|TEST00000003' "$(run "${practice/PRAT1|/PRAT1\\|}||C|T")"
 
 echo "$passed passed, $failed failed"
 [ "$failed" -eq 0 ]
