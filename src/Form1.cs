@@ -496,10 +496,10 @@ namespace ManagePratica
         {
             // With append set to false, each call replaces the file, so the file only ever holds
             // the last line written.
-            StreamWriter sw7 = new StreamWriter(psFileOutput, false);
-            sw7.WriteLine(sLine);
-            sw7.Close();
-            sw7.Dispose();
+            StreamWriter sw = new StreamWriter(psFileOutput, false);
+            sw.WriteLine(sLine);
+            sw.Close();
+            sw.Dispose();
         }
 
         private string WSResponse(string sType, string sMsg, string sID)
@@ -556,15 +556,15 @@ namespace ManagePratica
                         string sEsito = sMsg.Substring(start + 8, end - start - 8);
 
                         start = sMsg.IndexOf("dt-esecuzione=");
-                        // 14 is the length of "dt-esecuzione=". sDescr begins with the quote
+                        // 14 is the length of "dt-esecuzione=". sDate begins with the quote
                         // character, so for "\"2023-05-17..." the year is taken at 1..4, the month
                         // at 6..7 and the day at 9..10, giving "17/05/2023".
-                        string sDescr = sMsg.Substring(start + 14);
-                        string sDay = sDescr.Substring(9, 2);
-                        string sMouth = sDescr.Substring(6, 2);
-                        string sYear = sDescr.Substring(1, 4);
-                        sDescr = sDay + "/" + sMouth + "/" + sYear;
-                        sRisp = "OK|" + sEsito + "|" + sDescr;
+                        string sDate = sMsg.Substring(start + 14);
+                        string sDay = sDate.Substring(9, 2);
+                        string sMonth = sDate.Substring(6, 2);
+                        string sYear = sDate.Substring(1, 4);
+                        sDate = sDay + "/" + sMonth + "/" + sYear;
+                        sRisp = "OK|" + sEsito + "|" + sDate;
                         #endregion
                     }
                     else
