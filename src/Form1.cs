@@ -111,13 +111,9 @@ namespace ManagePratica
             byte[] zipFile = File.ReadAllBytes(@"C:\Users\operatore\Desktop\Lavoro\RegistroImprese\622O0015.BAK_completo\622O0015.U3T");
             vi.inputDH = zipFile;
 
-            validaTelemaco vt = new validaTelemaco();
-            vt.validaTelemacoInput = vi;
-
             StarcheckTelemacoWSClient sc = new StarcheckTelemacoWSClient();
             sc.Open();
-            StarcheckTelemacoOutput vo = new StarcheckTelemacoOutput();
-            vo = sc.validaTelemaco(vi);
+            StarcheckTelemacoOutput vo = sc.validaTelemaco(vi);
             sc.Close();
 
             string sresult = vo.result;
@@ -145,13 +141,13 @@ namespace ManagePratica
             string sArg = args[1];
             string[] sArray = sArg.Split('|');
 
-            psFileZip = sArray[0].ToString().Trim().Replace("dati=", "");
-            psFilePresentazione = sArray[1].ToString().Trim();
-            psUser = sArray[2].ToString().Trim();
-            psPwd = sArray[3].ToString().Trim();
-            psID = sArray[4].ToString().Trim();
-            psOperation = sArray[5].ToString().Trim();
-            psModo = sArray[6].ToString().Trim();
+            psFileZip = sArray[0].Trim().Replace("dati=", "");
+            psFilePresentazione = sArray[1].Trim();
+            psUser = sArray[2].Trim();
+            psPwd = sArray[3].Trim();
+            psID = sArray[4].Trim();
+            psOperation = sArray[5].Trim();
+            psModo = sArray[6].Trim();
 
             // Any value other than T selects production. An unknown operation calls nothing, so
             // the fallback below writes "KO|Errore generico".
@@ -235,9 +231,7 @@ namespace ManagePratica
             string sShaCheck = "";
             for (int i = 0; i < hash.Length; i++)
             {
-                int il = (int)hash[i];
-
-                sShaCheck += il.ToString();
+                sShaCheck += hash[i].ToString();
                 sShaCheck += " ";
             }
             // tolgo l'ultimo spazio
@@ -293,9 +287,7 @@ namespace ManagePratica
             string sShaCheck = "";
             for (int i = 0; i < hash.Length; i++)
             {
-                int il = (int)hash[i];
-
-                sShaCheck += il.ToString();
+                sShaCheck += hash[i].ToString();
                 sShaCheck += " ";
             }
             // tolgo l'ultimo spazio
@@ -342,10 +334,9 @@ namespace ManagePratica
             try
             {
                 crc_test.Open();
-                CUBilTest.PraticaResponseType sRespTest = new CUBilTest.PraticaResponseType();
                 // The returned PraticaResponseType is not read. Only the fault text parsed by
                 // WSResponse reaches the output file.
-                sRespTest = crc_test.getEsito(co_test, psID);
+                CUBilTest.PraticaResponseType sRespTest = crc_test.getEsito(co_test, psID);
                 crc_test.Close();
             }
             catch (Exception e)
@@ -376,9 +367,7 @@ namespace ManagePratica
             string sShaCheck = "";
             for (int i = 0; i < hash.Length; i++)
             {
-                int il = (int)hash[i];
-
-                sShaCheck += il.ToString();
+                sShaCheck += hash[i].ToString();
                 sShaCheck += " ";
             }
             // tolgo l'ultimo spazio
@@ -430,9 +419,7 @@ namespace ManagePratica
             string sShaCheck = "";
             for (int i = 0; i < hash.Length; i++)
             {
-                int il = (int)hash[i];
-
-                sShaCheck += il.ToString();
+                sShaCheck += hash[i].ToString();
                 sShaCheck += " ";
             }
             // tolgo l'ultimo spazio
@@ -479,8 +466,7 @@ namespace ManagePratica
             try
             {
                 crc.Open();
-                CUBil.PraticaResponseType sResp = new CUBil.PraticaResponseType();
-                sResp = crc.getEsito(co, psID);
+                CUBil.PraticaResponseType sResp = crc.getEsito(co, psID);
                 crc.Close();
             }
             catch (Exception e)
