@@ -102,7 +102,7 @@ namespace ManagePratica
 
         private void provaCheck()
         {
-            // Not called from the shown code. It reads a fixed local path.
+            // Not called anywhere. It reads a fixed local path.
             ValidaTelemacoInput vi = new ValidaTelemacoInput();
             vi.appChiamante = "STCK_TST";
             vi.validationMode = "ALL";
